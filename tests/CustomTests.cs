@@ -34,6 +34,7 @@ namespace Rennozo.Customer.Data.Types.Tests
 
 		private static void AssertSample(Custom ds)
 		{
+			Assert.Same(ds.Tables["CUSTOM"], ds.CUSTOM);
 			Assert.Equal(2, ds.CUSTOM.Count);
 			Assert.Equal("Gold tier", ds.CUSTOM.FindBycustomerId(1).text1);
 			Assert.Equal("true", ds.CUSTOM.FindBycustomerId(1).bool1);
@@ -45,15 +46,16 @@ namespace Rennozo.Customer.Data.Types.Tests
 		[Fact]
 		public void SchemaHoldsCustomTableAndEnforcesItsRules()
 		{
-			Custom ds = Sample();
+			Custom ds = new Custom();
 			Assert.Same(ds.Tables["CUSTOM"], ds.CUSTOM);
 			Assert.Equal(29, ds.CUSTOM.Columns.Count);
+			Add(ds, 1, "Gold tier", null);
 			Assert.Throws<ConstraintException>(() => Add(ds, 1, "again", null));
 			Assert.Throws<ArgumentException>(() => Add(ds, 3, new string('x', 51), null));
 			Custom.CUSTOMRow noId = ds.CUSTOM.NewCUSTOMRow();
 			noId.text1 = "no id";
 			Assert.Throws<NoNullAllowedException>(() => ds.CUSTOM.AddCUSTOMRow(noId));
-			Assert.Equal(2, ds.CUSTOM.Count);
+			Assert.Equal(1, ds.CUSTOM.Count);
 		}
 
 		[Fact]
@@ -174,7 +176,6 @@ namespace Rennozo.Customer.Data.Types.Tests
 			serializer.Serialize(writer, ds);
 			Custom read = (Custom)serializer.Deserialize(new StringReader(writer.ToString()));
 			AssertSample(read);
-			Assert.Same(read.Tables["CUSTOM"], read.CUSTOM);
 		}
 
 		[Fact]
@@ -209,7 +210,6 @@ namespace Rennozo.Customer.Data.Types.Tests
 			stream.Position = 0;
 			Custom read = (Custom)formatter.Deserialize(stream);
 			AssertSample(read);
-			Assert.Same(read.Tables["CUSTOM"], read.CUSTOM);
 		}
 
 		[Fact]
