@@ -196,7 +196,7 @@ namespace Rennozo.Customer.Data.Types.Customer
 		internal void InitVars(bool initTable)
 		{
 			this.tableCUSTOM = (CUSTOMDataTable)base.Tables["CUSTOM"];
-			if (initTable == true)
+			if (initTable)
 			{
 				if (this.tableCUSTOM != null)
 				{
@@ -678,13 +678,13 @@ namespace Rennozo.Customer.Data.Types.Customer
 				xs.Add(ds.GetSchemaSerializable());
 				XmlSchemaAny any1 = new XmlSchemaAny();
 				any1.Namespace = "http://www.w3.org/2001/XMLSchema";
-				any1.MinOccurs = new decimal(0);
+				any1.MinOccurs = 0;
 				any1.MaxOccurs = decimal.MaxValue;
 				any1.ProcessContents = XmlSchemaContentProcessing.Lax;
 				sequence.Items.Add(any1);
 				XmlSchemaAny any2 = new XmlSchemaAny();
 				any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
-				any2.MinOccurs = new decimal(1);
+				any2.MinOccurs = 1;
 				any2.ProcessContents = XmlSchemaContentProcessing.Lax;
 				sequence.Items.Add(any2);
 				XmlSchemaAttribute attribute1 = new XmlSchemaAttribute();
