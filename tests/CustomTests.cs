@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using Rennozo.Customer.Data.Types.Customer;
 using Xunit;
 
-// Job 10 runs the set through the obsolete formatter and its Binary remoting format on purpose.
+// The formatter test runs the set through the obsolete formatter and its Binary remoting format on purpose.
 #pragma warning disable SYSLIB0011, SYSLIB0038
 
 namespace Rennozo.Customer.Data.Types.Tests
